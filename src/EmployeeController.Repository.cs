@@ -1,0 +1,6 @@
+using EmpLibrary.IRepository;
+
+namespace webapi.Controllers
+{
+    public partial class EmployeeController(IEmployeeRepository repo);
+}
