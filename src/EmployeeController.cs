@@ -37,23 +37,21 @@ namespace webapi.Controllers
         [HttpPost]
         public async Task<ActionResult> Insert(Employee employee)
         {
-            // The affected-row count is not inspected, so the response always reports success once
-            // the call returns.
             int i = await repo.Insert(employee);
             return Ok(new
             {
-                success = true
+                success = i > 0
             });
         }
 
         [HttpPut("{eid}")]
         public async Task<ActionResult> Update(int eid, Employee employee)
         {
-            // Only the body is passed on, so the route eid does not pick the record.
+            employee.Eid = eid;
             int i = await repo.Update(employee);
             return Ok(new
             {
-                success = true
+                success = i > 0
             });
         }
 
@@ -63,7 +61,7 @@ namespace webapi.Controllers
             int i = await repo.Delete(eid);
             return Ok(new
             {
-                success = true
+                success = i > 0
             });
         }
     }
